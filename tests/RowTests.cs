@@ -69,12 +69,7 @@ namespace CurrExRateSearch.Tests
         {
             CurrExRateRow row = new CurrExRateRow { Company = "MAIN" };
             CurrExRateRow copy = new CurrExRateRow();
-            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
-            {
-                row.Serialize(stream);
-                stream.Position = 0;
-                copy.Deserialize(stream);
-            }
+            Reread(row, copy);
             Assert.Equal(row.SpecifiedProperties, copy.SpecifiedProperties);
 
             System.Runtime.Serialization.DataContractSerializer serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(CurrExRateRow));
@@ -101,12 +96,7 @@ namespace CurrExRateSearch.Tests
         {
             CurrExRateListRow row = new CurrExRateListRow { Company = null, Reference = string.Empty };
             CurrExRateListRow copy = new CurrExRateListRow();
-            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
-            {
-                row.Serialize(stream);
-                stream.Position = 0;
-                copy.Deserialize(stream);
-            }
+            Reread(row, copy);
             Assert.Null(copy.Company);
             Assert.Equal(string.Empty, copy.Reference);
         }
@@ -178,18 +168,26 @@ namespace CurrExRateSearch.Tests
                     : type == typeof(bool) ? (object)(n % 2 == 0) : type == typeof(System.Guid) ? System.Guid.NewGuid() : new System.DateTime(2026, 1, n % 28 + 1, 0, 0, 0, System.DateTimeKind.Utc);
                 field.SetValue(row, value);
             }
-            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
-            {
-                row.Serialize(stream);
-                stream.Position = 0;
-                copy.Deserialize(stream);
-                Assert.Equal(stream.Length, stream.Position);
-            }
+            Assert.Equal(0, Reread(row, copy));
             foreach (System.Reflection.PropertyInfo field in fields)
             {
                 Assert.Equal(field.GetValue(row), field.GetValue(copy));
             }
             Assert.Equal(row.SpecifiedProperties, copy.SpecifiedProperties);
+        }
+
+        /// <summary>
+        /// Serializes the row and deserializes it into the copy; gives the bytes left unread.
+        /// </summary>
+        private static long Reread(Ice.IceRow row, Ice.IceRow copy)
+        {
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+            {
+                row.Serialize(stream);
+                stream.Position = 0;
+                copy.Deserialize(stream);
+                return stream.Length - stream.Position;
+            }
         }
     }
 }
