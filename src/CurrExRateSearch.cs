@@ -84,7 +84,7 @@ namespace Erp.Tablesets {
             get {
                 return delegate(Ice.IIceTable xTable, System.Data.DataRow dr) {
                     return ((CurrExRateTable)xTable).Any(delegate(CurrExRateRow rr) {
-                        return string.Equals(rr.Company, ((string)(dr["Company"])), System.StringComparison.OrdinalIgnoreCase) && string.Equals(rr.RateGrpCode, ((string)(dr["RateGrpCode"])), System.StringComparison.OrdinalIgnoreCase) && string.Equals(rr.SourceCurrCode, ((string)(dr["SourceCurrCode"])), System.StringComparison.OrdinalIgnoreCase) && string.Equals(rr.TargetCurrCode, ((string)(dr["TargetCurrCode"])), System.StringComparison.OrdinalIgnoreCase) && System.Nullable.Equals(rr.EffectiveDate, ((System.Nullable<System.DateTime>)(dr["EffectiveDate"])));
+                        return string.Equals(rr.Company, (dr["Company"] as string), System.StringComparison.OrdinalIgnoreCase) && string.Equals(rr.RateGrpCode, (dr["RateGrpCode"] as string), System.StringComparison.OrdinalIgnoreCase) && string.Equals(rr.SourceCurrCode, (dr["SourceCurrCode"] as string), System.StringComparison.OrdinalIgnoreCase) && string.Equals(rr.TargetCurrCode, (dr["TargetCurrCode"] as string), System.StringComparison.OrdinalIgnoreCase) && System.Nullable.Equals(rr.EffectiveDate, (dr["EffectiveDate"] as System.Nullable<System.DateTime>));
                     });
                 };
             }

@@ -80,6 +80,15 @@ namespace CurrExRateSearch.Tests
             Assert.Equal(0.95m, this.proxy.GetByID("UPD", "USD", "EUR", System.DateTime.Today).Tables["CurrExRate"].Rows[0]["CurrentRate"]);
             Assert.Throws<FaultException<Ice.Common.EpicorFaultDetail>>(() => this.proxy.GetByID("UPD", "USD", "JPY", System.DateTime.Today));
             Assert.Single(ds.Tables["CurrExRate"].Select());
+
+            ds.Tables["CurrExRate"].Rows[0]["CurrentRate"] = 0.96m;
+            this.proxy.GetNewCurrExRate(ds, "UPD", "USD", "CHF");
+            ds.Tables["CurrExRate"].Rows[1].Delete();
+            ds.Tables["CurrExRate"].Rows[0].Delete();
+            this.proxy.Update(ds);
+
+            Assert.Throws<FaultException<Ice.Common.EpicorFaultDetail>>(() => this.proxy.GetByID("UPD", "USD", "EUR", System.DateTime.Today));
+            Assert.Throws<FaultException<Ice.Common.EpicorFaultDetail>>(() => this.proxy.GetByID("UPD", "USD", "CHF", System.DateTime.Today));
         }
 
         [Fact]

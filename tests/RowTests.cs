@@ -131,6 +131,10 @@ namespace CurrExRateSearch.Tests
 
             Assert.True(tableset.CurrExRate.DataRowExistsInTable(tableset.CurrExRate, same));
             Assert.False(tableset.CurrExRate.DataRowExistsInTable(tableset.CurrExRate, later));
+            tableset.CurrExRate.Add(new CurrExRateRow { Company = "MAIN", RateGrpCode = "STD", SourceCurrCode = "USD", TargetCurrCode = "GBP" });
+            later["TargetCurrCode"] = "GBP";
+            later["EffectiveDate"] = System.DBNull.Value;
+            Assert.True(tableset.CurrExRate.DataRowExistsInTable(tableset.CurrExRate, later));
         }
 
         [Fact]

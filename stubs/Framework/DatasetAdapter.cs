@@ -13,7 +13,7 @@ namespace Ice.Lib.Framework
         /// Every DataRow becomes a row of the tableset.
         /// </summary>
         // rowModFromState: the dataset goes out to be saved, so a row whose RowMod is empty takes it from its
-        // DataRowState (added "A", modified "U", deleted "D").
+        // DataRowState (added "A", modified "U"), and a deleted row takes "D", or stays out where its RowMod is "A".
         public static void Copy(DataSet source, Ice.IceTableset target, bool rowModFromState)
         {
             CopyRows(source, target, false, rowModFromState);
@@ -72,7 +72,11 @@ namespace Ice.Lib.Framework
                         }
                     }
                     Ice.IceRow iceRow = row as Ice.IceRow;
-                    if (rowModFromState && iceRow != null && string.IsNullOrEmpty(iceRow.RowMod))
+                    if (rowModFromState && iceRow != null && dataRow.RowState == DataRowState.Deleted && iceRow.RowMod == "A")
+                    {
+                        continue;
+                    }
+                    if (rowModFromState && iceRow != null && (string.IsNullOrEmpty(iceRow.RowMod) || dataRow.RowState == DataRowState.Deleted))
                     {
                         iceRow.RowMod = dataRow.RowState == DataRowState.Added ? "A" : dataRow.RowState == DataRowState.Modified ? "U" : dataRow.RowState == DataRowState.Deleted ? "D" : string.Empty;
                     }
