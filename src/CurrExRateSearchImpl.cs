@@ -9,11 +9,6 @@ namespace Erp.Tablesets
     using Ice.Lib.Framework;
     using Ice.Lib.ExtendedProps;
     using Ice.Lib.Searches;
-    using global::System;
-    using global::System.ComponentModel;
-    using global::System.Runtime.Serialization;
-    using global::System.Collections.Generic;
-    using global::Ice;
     using Ice.Assemblies;
     using System.CodeDom.Compiler;
     
@@ -34,7 +29,7 @@ namespace Erp.Tablesets
                 return "UpdExtCurrExRateTableset";
             }
         }
-        public override System.Collections.Generic.List<global::Ice.IIceTable> Tables
+        public override System.Collections.Generic.List<Ice.IIceTable> Tables
         {
             get
             {
