@@ -151,7 +151,7 @@ namespace Erp.Tablesets
                 this._Company = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(0, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.Company, true);
                 }
             }
         }
@@ -161,7 +161,7 @@ namespace Erp.Tablesets
             this._Company = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(0, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.Company, false);
             }
         }
 
@@ -179,7 +179,7 @@ namespace Erp.Tablesets
                 this._SourceCurrCode = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(1, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCode, true);
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace Erp.Tablesets
             this._SourceCurrCode = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(1, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCode, false);
             }
         }
 
@@ -207,7 +207,7 @@ namespace Erp.Tablesets
                 this._EffectiveDate = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(2, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.EffectiveDate, true);
                 }
             }
         }
@@ -217,7 +217,7 @@ namespace Erp.Tablesets
             this._EffectiveDate = default;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(2, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.EffectiveDate, false);
             }
         }
 
@@ -236,7 +236,7 @@ namespace Erp.Tablesets
                 this._CurrentRate = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(3, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.CurrentRate, true);
                 }
             }
         }
@@ -246,7 +246,7 @@ namespace Erp.Tablesets
             this._CurrentRate = (decimal)1;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(3, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.CurrentRate, false);
             }
         }
 
@@ -264,7 +264,7 @@ namespace Erp.Tablesets
                 this._SysDate = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(4, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysDate, true);
                 }
             }
         }
@@ -274,7 +274,7 @@ namespace Erp.Tablesets
             this._SysDate = default;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(4, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysDate, false);
             }
         }
 
@@ -292,7 +292,7 @@ namespace Erp.Tablesets
                 this._SysTime = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(5, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysTime, true);
                 }
             }
         }
@@ -302,7 +302,7 @@ namespace Erp.Tablesets
             this._SysTime = (int)0;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(5, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysTime, false);
             }
         }
 
@@ -320,7 +320,7 @@ namespace Erp.Tablesets
                 this._EntryPerson = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(6, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.EntryPerson, true);
                 }
             }
         }
@@ -330,7 +330,7 @@ namespace Erp.Tablesets
             this._EntryPerson = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(6, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.EntryPerson, false);
             }
         }
 
@@ -348,7 +348,7 @@ namespace Erp.Tablesets
                 this._Reference = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(7, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.Reference, true);
                 }
             }
         }
@@ -358,7 +358,7 @@ namespace Erp.Tablesets
             this._Reference = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(7, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.Reference, false);
             }
         }
 
@@ -376,7 +376,7 @@ namespace Erp.Tablesets
                 this._TargetCurrCode = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(8, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCode, true);
                 }
             }
         }
@@ -386,7 +386,7 @@ namespace Erp.Tablesets
             this._TargetCurrCode = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(8, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCode, false);
             }
         }
 
@@ -404,7 +404,7 @@ namespace Erp.Tablesets
                 this._RateGrpCode = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(9, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RateGrpCode, true);
                 }
             }
         }
@@ -414,7 +414,7 @@ namespace Erp.Tablesets
             this._RateGrpCode = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(9, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RateGrpCode, false);
             }
         }
 
@@ -432,7 +432,7 @@ namespace Erp.Tablesets
                 this._SysRevID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(10, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysRevID, true);
                 }
             }
         }
@@ -442,7 +442,7 @@ namespace Erp.Tablesets
             this._SysRevID = (long)0;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(10, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysRevID, false);
             }
         }
 
@@ -460,7 +460,7 @@ namespace Erp.Tablesets
                 this._SysRowID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(11, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysRowID, true);
                 }
             }
         }
@@ -470,7 +470,7 @@ namespace Erp.Tablesets
             this._SysRowID = System.Guid.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(11, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysRowID, false);
             }
         }
 
@@ -489,7 +489,7 @@ namespace Erp.Tablesets
                 this._DisplayRate = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(12, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.DisplayRate, true);
                 }
             }
         }
@@ -499,7 +499,7 @@ namespace Erp.Tablesets
             this._DisplayRate = ((decimal)(default));
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(12, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.DisplayRate, false);
             }
         }
 
@@ -517,7 +517,7 @@ namespace Erp.Tablesets
                 this._FixedRate = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(13, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.FixedRate, true);
                 }
             }
         }
@@ -527,7 +527,7 @@ namespace Erp.Tablesets
             this._FixedRate = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(13, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.FixedRate, false);
             }
         }
 
@@ -545,7 +545,7 @@ namespace Erp.Tablesets
                 this._SourceScaleFactor = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(14, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceScaleFactor, true);
                 }
             }
         }
@@ -555,7 +555,7 @@ namespace Erp.Tablesets
             this._SourceScaleFactor = (int)0;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(14, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceScaleFactor, false);
             }
         }
 
@@ -573,7 +573,7 @@ namespace Erp.Tablesets
                 this._TargetScaleFactor = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(15, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetScaleFactor, true);
                 }
             }
         }
@@ -583,7 +583,7 @@ namespace Erp.Tablesets
             this._TargetScaleFactor = (int)0;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(15, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetScaleFactor, false);
             }
         }
 
@@ -601,7 +601,7 @@ namespace Erp.Tablesets
                 this._HasHistory = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(16, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.HasHistory, true);
                 }
             }
         }
@@ -611,7 +611,7 @@ namespace Erp.Tablesets
             this._HasHistory = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(16, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.HasHistory, false);
             }
         }
 
@@ -629,7 +629,7 @@ namespace Erp.Tablesets
                 this._IsLastEffectiveDate = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(17, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.IsLastEffectiveDate, true);
                 }
             }
         }
@@ -639,7 +639,7 @@ namespace Erp.Tablesets
             this._IsLastEffectiveDate = true;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(17, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.IsLastEffectiveDate, false);
             }
         }
 
@@ -657,7 +657,7 @@ namespace Erp.Tablesets
                 this._GlbFlag = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(18, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.GlbFlag, true);
                 }
             }
         }
@@ -667,7 +667,7 @@ namespace Erp.Tablesets
             this._GlbFlag = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(18, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.GlbFlag, false);
             }
         }
 
@@ -685,7 +685,7 @@ namespace Erp.Tablesets
                 this._HasSecurity = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(19, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.HasSecurity, true);
                 }
             }
         }
@@ -695,7 +695,7 @@ namespace Erp.Tablesets
             this._HasSecurity = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(19, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.HasSecurity, false);
             }
         }
 
@@ -713,7 +713,7 @@ namespace Erp.Tablesets
                 this._SouceCurrDspID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(20, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SouceCurrDspID, true);
                 }
             }
         }
@@ -723,7 +723,7 @@ namespace Erp.Tablesets
             this._SouceCurrDspID = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(20, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SouceCurrDspID, false);
             }
         }
 
@@ -741,7 +741,7 @@ namespace Erp.Tablesets
                 this._TargetCurrDspID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(21, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrDspID, true);
                 }
             }
         }
@@ -751,7 +751,7 @@ namespace Erp.Tablesets
             this._TargetCurrDspID = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(21, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrDspID, false);
             }
         }
 
@@ -769,7 +769,7 @@ namespace Erp.Tablesets
                 this._ScaleDescr = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(22, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.ScaleDescr, true);
                 }
             }
         }
@@ -779,7 +779,7 @@ namespace Erp.Tablesets
             this._ScaleDescr = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(22, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.ScaleDescr, false);
             }
         }
 
@@ -798,7 +798,7 @@ namespace Erp.Tablesets
                 this._CurrRateActual = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(23, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.CurrRateActual, true);
                 }
             }
         }
@@ -808,7 +808,7 @@ namespace Erp.Tablesets
             this._CurrRateActual = ((decimal)(default));
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(23, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.CurrRateActual, false);
             }
         }
 
@@ -826,7 +826,7 @@ namespace Erp.Tablesets
                 this._RuleCodeDesc = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(24, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeDesc, true);
                 }
             }
         }
@@ -836,7 +836,7 @@ namespace Erp.Tablesets
             this._RuleCodeDesc = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(24, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeDesc, false);
             }
         }
 
@@ -854,7 +854,7 @@ namespace Erp.Tablesets
                 this._BitFlag = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(25, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.BitFlag, true);
                 }
             }
         }
@@ -864,7 +864,7 @@ namespace Erp.Tablesets
             this._BitFlag = (int)0;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(25, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.BitFlag, false);
             }
         }
 
@@ -883,7 +883,7 @@ namespace Erp.Tablesets
                 this._RateGrpCodeDescription = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(26, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RateGrpCodeDescription, true);
                 }
             }
         }
@@ -893,7 +893,7 @@ namespace Erp.Tablesets
             this._RateGrpCodeDescription = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(26, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RateGrpCodeDescription, false);
             }
         }
 
@@ -912,7 +912,7 @@ namespace Erp.Tablesets
                 this._RuleCodeRuleCode = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(27, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeRuleCode, true);
                 }
             }
         }
@@ -922,7 +922,7 @@ namespace Erp.Tablesets
             this._RuleCodeRuleCode = (int)0;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(27, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeRuleCode, false);
             }
         }
 
@@ -941,7 +941,7 @@ namespace Erp.Tablesets
                 this._RuleCodeFixedRate = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(28, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeFixedRate, true);
                 }
             }
         }
@@ -951,7 +951,7 @@ namespace Erp.Tablesets
             this._RuleCodeFixedRate = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(28, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeFixedRate, false);
             }
         }
 
@@ -970,7 +970,7 @@ namespace Erp.Tablesets
                 this._RuleCodeDisplayMode = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(29, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeDisplayMode, true);
                 }
             }
         }
@@ -980,7 +980,7 @@ namespace Erp.Tablesets
             this._RuleCodeDisplayMode = (int)1;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(29, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeDisplayMode, false);
             }
         }
 
@@ -999,7 +999,7 @@ namespace Erp.Tablesets
                 this._SourceCurrCurrName = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(30, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCurrName, true);
                 }
             }
         }
@@ -1009,7 +1009,7 @@ namespace Erp.Tablesets
             this._SourceCurrCurrName = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(30, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCurrName, false);
             }
         }
 
@@ -1028,7 +1028,7 @@ namespace Erp.Tablesets
                 this._SourceCurrCurrDesc = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(31, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCurrDesc, true);
                 }
             }
         }
@@ -1038,7 +1038,7 @@ namespace Erp.Tablesets
             this._SourceCurrCurrDesc = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(31, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCurrDesc, false);
             }
         }
 
@@ -1057,7 +1057,7 @@ namespace Erp.Tablesets
                 this._SourceCurrCurrencyID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(32, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCurrencyID, true);
                 }
             }
         }
@@ -1067,7 +1067,7 @@ namespace Erp.Tablesets
             this._SourceCurrCurrencyID = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(32, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCurrencyID, false);
             }
         }
 
@@ -1086,7 +1086,7 @@ namespace Erp.Tablesets
                 this._SourceCurrDocumentDesc = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(33, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrDocumentDesc, true);
                 }
             }
         }
@@ -1096,7 +1096,7 @@ namespace Erp.Tablesets
             this._SourceCurrDocumentDesc = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(33, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrDocumentDesc, false);
             }
         }
 
@@ -1115,7 +1115,7 @@ namespace Erp.Tablesets
                 this._SourceCurrCurrSymbol = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(34, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCurrSymbol, true);
                 }
             }
         }
@@ -1125,7 +1125,7 @@ namespace Erp.Tablesets
             this._SourceCurrCurrSymbol = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(34, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrCurrSymbol, false);
             }
         }
 
@@ -1144,7 +1144,7 @@ namespace Erp.Tablesets
                 this._SourceCurrMaintRate = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(35, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrMaintRate, true);
                 }
             }
         }
@@ -1154,7 +1154,7 @@ namespace Erp.Tablesets
             this._SourceCurrMaintRate = true;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(35, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceCurrMaintRate, false);
             }
         }
 
@@ -1173,7 +1173,7 @@ namespace Erp.Tablesets
                 this._TargetCurrDocumentDesc = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(36, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrDocumentDesc, true);
                 }
             }
         }
@@ -1183,7 +1183,7 @@ namespace Erp.Tablesets
             this._TargetCurrDocumentDesc = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(36, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrDocumentDesc, false);
             }
         }
 
@@ -1202,7 +1202,7 @@ namespace Erp.Tablesets
                 this._TargetCurrCurrSymbol = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(37, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCurrSymbol, true);
                 }
             }
         }
@@ -1212,7 +1212,7 @@ namespace Erp.Tablesets
             this._TargetCurrCurrSymbol = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(37, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCurrSymbol, false);
             }
         }
 
@@ -1231,7 +1231,7 @@ namespace Erp.Tablesets
                 this._TargetCurrCurrencyID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(38, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCurrencyID, true);
                 }
             }
         }
@@ -1241,7 +1241,7 @@ namespace Erp.Tablesets
             this._TargetCurrCurrencyID = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(38, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCurrencyID, false);
             }
         }
 
@@ -1260,7 +1260,7 @@ namespace Erp.Tablesets
                 this._TargetCurrCurrDesc = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(39, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCurrDesc, true);
                 }
             }
         }
@@ -1270,7 +1270,7 @@ namespace Erp.Tablesets
             this._TargetCurrCurrDesc = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(39, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCurrDesc, false);
             }
         }
 
@@ -1289,7 +1289,7 @@ namespace Erp.Tablesets
                 this._TargetCurrCurrName = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(40, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCurrName, true);
                 }
             }
         }
@@ -1299,7 +1299,7 @@ namespace Erp.Tablesets
             this._TargetCurrCurrName = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(40, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrCurrName, false);
             }
         }
 
@@ -1318,7 +1318,7 @@ namespace Erp.Tablesets
                 this._TargetCurrMaintRate = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(41, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrMaintRate, true);
                 }
             }
         }
@@ -1328,7 +1328,7 @@ namespace Erp.Tablesets
             this._TargetCurrMaintRate = true;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(41, false);
+                this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetCurrMaintRate, false);
             }
         }
 
@@ -1346,7 +1346,7 @@ namespace Erp.Tablesets
                 this._RowMod = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(42, true);
+                    this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RowMod, true);
                 }
             }
         }
