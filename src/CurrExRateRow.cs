@@ -243,7 +243,7 @@ namespace Erp.Tablesets
 
         public void SetCurrentRateUnspecified()
         {
-            this._CurrentRate = (decimal)1;
+            this._CurrentRate = 1;
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.CurrentRate, false);
@@ -299,7 +299,7 @@ namespace Erp.Tablesets
 
         public void SetSysTimeUnspecified()
         {
-            this._SysTime = (int)0;
+            this._SysTime = 0;
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysTime, false);
@@ -439,7 +439,7 @@ namespace Erp.Tablesets
 
         public void SetSysRevIDUnspecified()
         {
-            this._SysRevID = (long)0;
+            this._SysRevID = 0;
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SysRevID, false);
@@ -496,7 +496,7 @@ namespace Erp.Tablesets
 
         public void SetDisplayRateUnspecified()
         {
-            this._DisplayRate = ((decimal)(default));
+            this._DisplayRate = default(decimal);
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.DisplayRate, false);
@@ -552,7 +552,7 @@ namespace Erp.Tablesets
 
         public void SetSourceScaleFactorUnspecified()
         {
-            this._SourceScaleFactor = (int)0;
+            this._SourceScaleFactor = 0;
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.SourceScaleFactor, false);
@@ -580,7 +580,7 @@ namespace Erp.Tablesets
 
         public void SetTargetScaleFactorUnspecified()
         {
-            this._TargetScaleFactor = (int)0;
+            this._TargetScaleFactor = 0;
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.TargetScaleFactor, false);
@@ -805,7 +805,7 @@ namespace Erp.Tablesets
 
         public void SetCurrRateActualUnspecified()
         {
-            this._CurrRateActual = ((decimal)(default));
+            this._CurrRateActual = default(decimal);
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.CurrRateActual, false);
@@ -861,7 +861,7 @@ namespace Erp.Tablesets
 
         public void SetBitFlagUnspecified()
         {
-            this._BitFlag = (int)0;
+            this._BitFlag = 0;
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.BitFlag, false);
@@ -919,7 +919,7 @@ namespace Erp.Tablesets
 
         public void SetRuleCodeRuleCodeUnspecified()
         {
-            this._RuleCodeRuleCode = (int)0;
+            this._RuleCodeRuleCode = 0;
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeRuleCode, false);
@@ -977,7 +977,7 @@ namespace Erp.Tablesets
 
         public void SetRuleCodeDisplayModeUnspecified()
         {
-            this._RuleCodeDisplayMode = (int)1;
+            this._RuleCodeDisplayMode = 1;
             if (_trackChanges)
             {
                 this.SetSpecifiedProperty((int)CurrExRateRowColumnName.RuleCodeDisplayMode, false);
@@ -1386,19 +1386,19 @@ namespace Erp.Tablesets
             row._Company = string.Empty;
             row._SourceCurrCode = string.Empty;
             row._EffectiveDate = default;
-            row._CurrentRate = (decimal)1;
+            row._CurrentRate = 1;
             row._SysDate = default;
-            row._SysTime = (int)0;
+            row._SysTime = 0;
             row._EntryPerson = string.Empty;
             row._Reference = string.Empty;
             row._TargetCurrCode = string.Empty;
             row._RateGrpCode = string.Empty;
-            row._SysRevID = (long)0;
+            row._SysRevID = 0;
             row._SysRowID = System.Guid.Empty;
-            row._DisplayRate = ((decimal)(default));
+            row._DisplayRate = default(decimal);
             row._FixedRate = false;
-            row._SourceScaleFactor = (int)0;
-            row._TargetScaleFactor = (int)0;
+            row._SourceScaleFactor = 0;
+            row._TargetScaleFactor = 0;
             row._HasHistory = false;
             row._IsLastEffectiveDate = true;
             row._GlbFlag = false;
@@ -1406,13 +1406,13 @@ namespace Erp.Tablesets
             row._SouceCurrDspID = string.Empty;
             row._TargetCurrDspID = string.Empty;
             row._ScaleDescr = string.Empty;
-            row._CurrRateActual = ((decimal)(default));
+            row._CurrRateActual = default(decimal);
             row._RuleCodeDesc = string.Empty;
-            row._BitFlag = (int)0;
+            row._BitFlag = 0;
             row._RateGrpCodeDescription = string.Empty;
-            row._RuleCodeRuleCode = (int)0;
+            row._RuleCodeRuleCode = 0;
             row._RuleCodeFixedRate = false;
-            row._RuleCodeDisplayMode = (int)1;
+            row._RuleCodeDisplayMode = 1;
             row._SourceCurrCurrName = string.Empty;
             row._SourceCurrCurrDesc = string.Empty;
             row._SourceCurrCurrencyID = string.Empty;
